@@ -22,6 +22,7 @@ namespace MelnoBex
         internal static string ConnectionError = "";
         public readonly static BepInEx.Logging.ManualLogSource MelnoBexLogger = BepInEx.Logging.Logger.CreateLogSource(ModName);
         private readonly Harmony _harmony = new(ModGUID);
+        private FileSystemWatcher? _watcher;
         /// <summary>
         /// The minimum required version equals the current version, so ServerSync only accepts a
         /// peer running exactly this mod version. Raising ModVersion therefore forces every client
@@ -1048,6 +1049,8 @@ namespace MelnoBex
             // change handlers then run on.
             watcher.SynchronizingObject = BepInEx.ThreadingHelper.SynchronizingObject;
             watcher.EnableRaisingEvents = true;
+            // Held by the plugin: a watcher that nothing references is collected and stops raising events.
+            _watcher = watcher;
         }
 
         private void ReadConfigValues(object sender, FileSystemEventArgs e)
