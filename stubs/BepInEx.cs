@@ -18,7 +18,7 @@ namespace BepInEx
     [AttributeUsage(AttributeTargets.Class)]
     public class BepInPlugin : Attribute
     {
-        public BepInPlugin(string GUID, string Name, string Version) => this.GUID = GUID;
+        public BepInPlugin(string guid, string name, string version) => GUID = guid;
 
         public string GUID { get; }
     }
