@@ -12,11 +12,10 @@ plugin.Awake();
 
 foreach (Creature creature in Creature.RegisteredCreatures)
 {
-    Console.WriteLine(creature.CanSpawn
-        ? $"{creature.PrefabName} \"{creature.EnglishName}\": {creature.Biome}, {creature.SpecificSpawnTime}, {creature.SpecificSpawnArea}, " +
-          $"after {creature.RequiredGlobalKey}, group {creature.GroupSize.Min} to {creature.GroupSize.Max}, " +
-          $"every {creature.CheckSpawnInterval} s at {creature.SpawnChance}%, maximum {creature.Maximum}"
-        : $"{creature.PrefabName} \"{creature.EnglishName}\": does not spawn naturally");
+    Console.WriteLine($"{creature.PrefabName} \"{creature.EnglishName}\": " + (creature.CanSpawn
+        ? $"{creature.Biome}, {creature.SpecificSpawnTime}, {creature.SpecificSpawnArea}, after {creature.RequiredGlobalKey}, " +
+          $"group {creature.GroupSize.Min} to {creature.GroupSize.Max}, every {creature.CheckSpawnInterval} s at {creature.SpawnChance}%, maximum {creature.Maximum}"
+        : "does not spawn naturally"));
     if (creature.CanBeTamed) Console.WriteLine($"    tameable, eats {creature.FoodItems}");
 }
 
