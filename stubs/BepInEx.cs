@@ -157,13 +157,31 @@ namespace BepInEx.Configuration
         public ConfigFile(string path)
         {
             this.path = path;
-            values = File.Exists(path) ? Read() : new();
+            // A malformed file leaves every entry at its default at start, and Bind writes the file anew.
+            try
+            {
+                values = File.Exists(path) ? Read() : new();
+            }
+            catch (FormatException)
+            {
+                values = new();
+            }
         }
 
         public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, ConfigDescription description)
         {
             ConfigEntry<T> entry = new(this, section, key, defaultValue, description);
-            if (values.TryGetValue((section, key), out string? text)) entry.BoxedValue = Convert(text, typeof(T));
+            if (values.TryGetValue((section, key), out string? text))
+            {
+                // A value that does not convert keeps the default.
+                try
+                {
+                    entry.BoxedValue = Convert(text, typeof(T));
+                }
+                catch (Exception e) when (e is ArgumentException or FormatException)
+                {
+                }
+            }
             entries.Add(entry);
             Save();
             return entry;

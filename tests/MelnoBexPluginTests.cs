@@ -118,6 +118,7 @@ namespace MelnoBex.Tests
                 Assert.True(SpinWait.SpinUntil(() => log.ToString().Contains("Please check your config entries for spelling and format!"), Wait));
                 Assert.Contains("There was an issue loading your Seldavel.MelnoBex.cfg", log.ToString());
                 Assert.Equal(Toggle.On, Game.Lock.Value);
+                _ = new MelnoBexPlugin(); // the loader creates a plugin over a malformed file at the next start
             }
             finally
             {
@@ -146,9 +147,14 @@ namespace MelnoBex.Tests
         [Fact]
         public void TheExampleHostListsTheCreaturesAndQuitsAtTheEndOfItsInput()
         {
+            // A value misspelt while the game was off: the plugin still loads, with the default.
+            string game = Directory.CreateTempSubdirectory("melnobex-game").FullName;
+            string cfgFile = Path.Combine(game, "BepInEx", "config", "Seldavel.MelnoBex.cfg");
+            Directory.CreateDirectory(Path.GetDirectoryName(cfgFile)!);
+            File.WriteAllText(cfgFile, "[1 - General]\nLock Configuration = off\n");
             ProcessStartInfo start = new("dotnet", Path.Combine(AppContext.BaseDirectory, "Example.dll"))
             {
-                WorkingDirectory = Directory.CreateTempSubdirectory("melnobex-game").FullName,
+                WorkingDirectory = game,
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true
             };
@@ -160,6 +166,7 @@ namespace MelnoBex.Tests
             Assert.Equal(52, output.Split('\n').Count(line => line.Contains("\": ")));
             Assert.Contains("NPC_Damon \"Damon\": AshLands, Night, Center, after KilledYagluth, group 1 to 1, every 3600 s at 10%, maximum 1", output);
             Assert.Contains("QuestWolf \"Raksha\": does not spawn naturally", output);
+            Assert.Contains("Lock Configuration = On", File.ReadAllText(cfgFile));
         }
     }
 }
