@@ -1,10 +1,8 @@
 // Plays the host: the mod loader creates the plugin and the engine calls its Awake, then its
 // OnDestroy when the game quits. Run it from the folder that stands for the game's folder.
-using BepInEx;
 using CreatureManager;
 using MelnoBex;
 using System;
-using System.IO;
 using System.Reflection;
 
 MelnoBexPlugin plugin = new();
@@ -19,7 +17,6 @@ foreach (Creature creature in Creature.RegisteredCreatures)
     if (creature.CanBeTamed) Console.WriteLine($"    tameable, eats {creature.FoodItems}");
 }
 
-string guid = typeof(MelnoBexPlugin).GetCustomAttribute<BepInPlugin>()!.GUID;
-Console.WriteLine($"Watching {Path.Combine(Paths.ConfigPath, guid + ".cfg")}: edit it, then press Enter to quit.");
+Console.WriteLine($"Watching {plugin.Config.ConfigFilePath}: edit it, then press Enter to quit.");
 Console.ReadLine();
 typeof(MelnoBexPlugin).GetMethod("OnDestroy", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(plugin, null);

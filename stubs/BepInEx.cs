@@ -150,13 +150,13 @@ namespace BepInEx.Configuration
     /// </summary>
     public class ConfigFile
     {
-        private readonly string path;
+        public string ConfigFilePath { get; }
         private readonly List<ConfigEntryBase> entries = new();
         private Dictionary<(string Section, string Key), string> values;
 
         public ConfigFile(string path)
         {
-            this.path = path;
+            ConfigFilePath = path;
             // A malformed file leaves every entry at its default at start, and Bind writes the file anew.
             try
             {
@@ -199,8 +199,8 @@ namespace BepInEx.Configuration
                     text.AppendLine($"{entry.Key} = {System.Convert.ToString(entry.BoxedValue, CultureInfo.InvariantCulture)}").AppendLine();
                 }
             }
-            Directory.CreateDirectory(Path.GetDirectoryName(path)!);
-            File.WriteAllText(path, text.ToString());
+            Directory.CreateDirectory(Path.GetDirectoryName(ConfigFilePath)!);
+            File.WriteAllText(ConfigFilePath, text.ToString());
         }
 
         /// <summary>Reads the file again; a malformed file throws and leaves every value as it was.</summary>
@@ -219,7 +219,7 @@ namespace BepInEx.Configuration
         {
             Dictionary<(string Section, string Key), string> read = new();
             string section = "";
-            foreach (string line in File.ReadAllLines(path).Select(line => line.Trim()))
+            foreach (string line in File.ReadAllLines(ConfigFilePath).Select(line => line.Trim()))
             {
                 if (line.Length == 0 || line.StartsWith('#')) continue;
                 if (line.StartsWith('[') && line.EndsWith(']'))
