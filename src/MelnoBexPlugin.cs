@@ -1019,8 +1019,7 @@ namespace MelnoBex
 
             // Applies every Harmony patch class found in this assembly, using the instance created
             // with the mod GUID.
-            Assembly assembly = Assembly.GetExecutingAssembly();
-            _harmony.PatchAll(assembly);
+            _harmony.PatchAll(Assembly.GetExecutingAssembly());
 
             // The watcher is started last, after all config entries have been bound during Awake.
             SetupWatcher();
